@@ -1,0 +1,92 @@
+using System;
+using System.Windows.Forms;
+using System.Configuration;
+
+namespace Application_Monitor
+{
+    public partial class frmMain : Form
+    {
+        internal static int intApplication = 0;
+        internal static int intCommuincation = 0;
+
+        string strApplication;
+
+        public frmMain()
+        {
+            InitializeComponent();
+        }
+
+        private void frmMain_Load(object sender, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Maps the config integers to radio buttons using the same numbers as the designer Tags. A
+        /// missing key converts to 0 and checks the first option. A value outside the cases leaves
+        /// the designer defaults, ECG and RS 232, checked.
+        /// </summary>
+        private void SetSettingsFromConfigFile()
+        {
+            int application = Convert.ToInt32(ConfigurationSettings.AppSettings["Application_Type"]);
+            int communication = Convert.ToInt32(ConfigurationSettings.AppSettings["Communication_Type"]);
+
+            switch (application)
+            {
+                case 0:
+                    rdStethoscope.Checked = true;
+                    break;
+                case 1:
+                    rdPulse.Checked = true;
+                    break;
+                case 2:
+                    rdECG.Checked = true;
+                    break;
+            }
+
+            switch (communication)
+            {
+                case 0:
+                    rdBluetooth.Checked = true;
+                    break;
+                case 1:
+                    rdZigbee.Checked = true;
+                    break;
+                case 2:
+                    rdRS232.Checked = true;
+                    break;
+                case 3:
+                    rdOffline.Checked = true;
+                    break;
+            }
+        }
+
+        #region EventHandlers
+
+        /// <summary>
+        /// Only these two pairings open anything; any other choice does nothing. Each dialog is
+        /// modal, so this form waits until it closes.
+        /// </summary>
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            if (rdECG.Checked && rdOffline.Checked)
+            {
+                frmOffline obj = new frmOffline();
+                obj.ShowDialog();
+            }
+            else if(rdECG.Checked && rdRS232.Checked)
+            {
+                frmComPortSettings obj = new frmComPortSettings();
+                obj.ShowDialog();
+            }
+
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        #endregion
+    }
+}
