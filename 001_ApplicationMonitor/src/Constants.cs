@@ -27,6 +27,8 @@ namespace Application_Monitor
         public const string LEADV5 = "V5";
         public const string LEADV6 = "V6";
         public const string SCALE_MEASURE = "mm/mV";
+        public const string YSCALE_MEASURE = "mm/mV";
+        public const string XSCALE_MEASURE = "mm/sec";
 
         public const string ECG_FILE_NAME = "ECG_";
         public const string ECG_TEMP_FILENAME = "ECG_FILE_TEMPORARY";
