@@ -71,7 +71,6 @@ namespace Application_Monitor
             // rdPulse
             // 
             this.rdPulse.AutoSize = true;
-            this.rdPulse.Enabled = false;
             this.rdPulse.Location = new System.Drawing.Point(150, 58);
             this.rdPulse.Name = "rdPulse";
             this.rdPulse.Size = new System.Drawing.Size(94, 17);

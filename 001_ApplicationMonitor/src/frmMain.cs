@@ -18,7 +18,7 @@ namespace Application_Monitor
 
         private void frmMain_Load(object sender, EventArgs e)
         {
-
+            SetSettingsFromConfigFile();
         }
 
         /// <summary>
@@ -64,8 +64,8 @@ namespace Application_Monitor
         #region EventHandlers
 
         /// <summary>
-        /// Only these two pairings open anything; any other choice does nothing. Each dialog is
-        /// modal, so this form waits until it closes.
+        /// Only ECG + Offline, ECG + RS 232 and Pulse Oximetry + RS 232 open anything; any other
+        /// choice does nothing. Each dialog is modal, so this form waits until it closes.
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
@@ -74,8 +74,10 @@ namespace Application_Monitor
                 frmOffline obj = new frmOffline();
                 obj.ShowDialog();
             }
-            else if(rdECG.Checked && rdRS232.Checked)
+            else if((rdECG.Checked || rdPulse.Checked) && rdRS232.Checked)
             {
+                // frmComPortSettings reads the chosen application, as the radio Tags hold it.
+                intApplication = Convert.ToInt32((rdPulse.Checked ? rdPulse : rdECG).Tag);
                 frmComPortSettings obj = new frmComPortSettings();
                 obj.ShowDialog();
             }
