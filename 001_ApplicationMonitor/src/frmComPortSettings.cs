@@ -21,6 +21,9 @@ namespace Application_Monitor
         /// </summary>
         private void frmComPortSettings_Load(object sender, EventArgs e)
         {
+            this.AcceptButton = btnOK;
+            this.CancelButton = btnCancel;
+
             int baudrate = Convert.ToInt32(ConfigurationSettings.AppSettings["BaudRate"]);
             int databits = Convert.ToInt32(ConfigurationSettings.AppSettings["DataBits"]);
             int stopbits = Convert.ToInt32(ConfigurationSettings.AppSettings["StopBits"]);
@@ -59,6 +62,25 @@ namespace Application_Monitor
             if (this.cmbComPort.SelectedIndex == -1)
             {
                 MessageBox.Show("Please select a Com Port");
+            }
+            else if (frmMain.intApplication == (int)Constants.Application_Type.Pulse_Oximetry)
+            {
+                RS_232_Communication rs232 = new RS_232_Communication();
+                
+                rs232.ComPort = cmbComPort.SelectedItem.ToString();
+                // The settings passed on are parsed back from the label text, so any non-numeric
+                // label text makes these conversions throw.
+                rs232.BaudRate = Convert.ToInt32(lblBaudRatevalue.Text);
+                rs232.DataBits = Convert.ToInt32(lblDBValue.Text);                
+                rs232.SBits = Convert.ToInt32(lblSBValue.Text);
+                rs232.ParityValue = lblParityValue.Text;
+                this.Hide();
+                frmPulseOximetryOnline frmmdds = new frmPulseOximetryOnline();
+                frmmdds.RS232Communication = rs232;
+                frmmdds.ShowDialog();
+                // ShowDialog blocks until the monitoring screen closes, so this dialog stays
+                // hidden until then and only closes afterwards.
+                this.Close();
             }
             else
             { 

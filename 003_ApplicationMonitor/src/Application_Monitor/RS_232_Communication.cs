@@ -9,7 +9,7 @@ using System.Threading;
 
 namespace Application_Monitor
 {
-    internal class RS_232_Communication
+    public class RS_232_Communication
     {
         #region "Class Data Members"
 
@@ -19,13 +19,15 @@ namespace Application_Monitor
         private string strParity = "";
         private string strComPort = "COM1";
 
-        private SerialPort objSerialPort = null;
+        internal SerialPort objSerialPort = null;
         private System.Timers.Timer _timer = null;
         internal Queue _queue;
         internal System.Collections.ArrayList arrData = new System.Collections.ArrayList();
 
         private Thread thReadData = null;
         private int inttimeOut = 0;
+        // Bytes of a frame that has not fully arrived yet, kept for the next GetFrames call.
+        private List<byte> lstBytes = new List<byte>();
 
         #endregion
 
@@ -72,7 +74,8 @@ namespace Application_Monitor
         /// </summary>
         private void AssignValues()
         {
-            _queue = new Queue();
+            // The reader thread fills the queue while a screen empties it.
+            _queue = Queue.Synchronized(new Queue());
             _timer = new System.Timers.Timer();
           
                         // get time out value
@@ -82,12 +85,15 @@ namespace Application_Monitor
             _timer.Elapsed += new ElapsedEventHandler(_timer_Elapsed);
         }
 
+        /// <summary>
+        /// A null parity becomes an empty string so that later ToLower calls on it cannot throw.
+        /// </summary>
         public RS_232_Communication(string portName, int BaudRate, string parity, int dataBits, int stopBits)
         {
             // Defaults are set first, then overwritten by the arguments.
             AssignValues();
             strComPort = portName;
-            strParity = parity;
+            strParity = parity ?? "";
             intDataBits = dataBits;
             intbaudRate = BaudRate;
             intStopBits = stopBits;
@@ -152,6 +158,7 @@ namespace Application_Monitor
                 objSerialPort.StopBits = StopBits.OnePointFive;
             }
             
+            objSerialPort.DtrEnable = true;
             //event handler
             objSerialPort.ReadBufferSize = 2 << 14;
             objSerialPort.ErrorReceived += new System.IO.Ports.SerialErrorReceivedEventHandler(objSerialPort_ErrorReceived);
@@ -295,6 +302,55 @@ namespace Application_Monitor
                     }
                 }
             }
+        }
+
+        //Takes the received buffers off the queue and returns the whole frames of intFrameLength
+        //bytes found in them, each starting with the five header bytes.
+        internal List<byte[]> GetFrames(int intFrameLength)
+        {
+            List<byte[]> lstFrames = new List<byte[]>();
+            // Out of step, as after the silence timer, the bytes kept from before are stale.
+            if (!frmECG_Online.blnHeader)
+            {
+                lstBytes.Clear();
+            }
+            lock (_queue.SyncRoot)
+            {
+                while (_queue.Count > 0)
+                {
+                    lstBytes.AddRange((byte[])_queue.Dequeue());
+                }
+            }
+            int intPos = 0;
+            while (intPos + 5 <= lstBytes.Count)
+            {
+                if (!IsHeader(intPos))
+                {
+                    // The header is not where a frame should start, so it is looked for byte by byte.
+                    frmECG_Online.blnHeader = false;
+                    intPos++;
+                    continue;
+                }
+                frmECG_Online.blnHeader = true;
+                if (intPos + intFrameLength > lstBytes.Count)
+                {
+                    break;
+                }
+                lstFrames.Add(lstBytes.GetRange(intPos, intFrameLength).ToArray());
+                intPos += intFrameLength;
+            }
+            lstBytes.RemoveRange(0, intPos);
+            return lstFrames;
+        }
+
+        //The header bytes are compared as the two-character hex text of Constants.
+        private bool IsHeader(int intPos)
+        {
+            return lstBytes[intPos].ToString("X2") == Constants.HEADER_BYTE1 &&
+                lstBytes[intPos + 1].ToString("X2") == Constants.HEADER_BYTE2 &&
+                lstBytes[intPos + 2].ToString("X2") == Constants.HEADER_BYTE3 &&
+                lstBytes[intPos + 3].ToString("X2") == Constants.HEADER_BYTE4 &&
+                lstBytes[intPos + 4].ToString("X2") == Constants.HEADER_BYTE5;
         }
 
         private void objSerialPort_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)

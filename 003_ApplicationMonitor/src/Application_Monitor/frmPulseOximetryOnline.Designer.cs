@@ -205,6 +205,7 @@ namespace Application_Monitor
             this.MaximizeBox = false;
             this.Name = "frmPulseOximetryOnline";
             this.Text = "Pulse Oximetry Online";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmPulseOximetryOnline_FormClosing);
             this.Load += new System.EventHandler(this.frmPulseOximetryOnline_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pbxPulseOximetry)).EndInit();
             this.ResumeLayout(false);

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -5,9 +6,17 @@ namespace Application_Monitor
 {
     public partial class frmPulseOximetryOnline : Form
     {
+        private RS_232_Communication objRS232Communication = null;
+
         public frmPulseOximetryOnline()
         {
             InitializeComponent();
+        }
+
+        public RS_232_Communication RS232Communication
+        {
+            get { return objRS232Communication; }
+            set { objRS232Communication = value; }
         }
 
         private void frmPulseOximetryOnline_Load(object sender, System.EventArgs e)
@@ -18,6 +27,16 @@ namespace Application_Monitor
             pbxPulseOximetry.Image = myImage;
             _graphicsHandler = Graphics.FromImage(myImage);
             DrawOximteryGraph();
+
+            RS232Communication.OpenCOMPort();
+            if (!RS232Communication.IsComPortOpen())
+            {
+                MessageBox.Show("Unable to open the Com Port " + RS232Communication.ComPort, "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                this.Close();
+                return;
+            }
+            RS232Communication.GetRS232Data();
+            _timerPulseOximetry.Start();
         }
 
         private void DrawOximteryGraph()
@@ -62,8 +81,16 @@ namespace Application_Monitor
 
         private void _timerPulseOximetry_Tick(object sender, System.EventArgs e)
         {
-            for (int i = 0; i < SPO2Array.Length; i++)
+            SpO2Data objSpO2Data = null;
+            // 11 bytes: the header, SpO2Sample and SpO2RedSample as little-endian shorts, then
+            // SpO2 in % and the heart rate in bpm, one byte each.
+            foreach (byte[] frame in RS232Communication.GetFrames(11))
             {
+                objSpO2Data = new SpO2Data();
+                objSpO2Data.SpO2Sample = BitConverter.ToInt16(frame, 5);
+                objSpO2Data.SpO2RedSample = BitConverter.ToInt16(frame, 7);
+                objSpO2Data.SpO2 = frame[9].ToString();
+                objSpO2Data.HeartRate = frame[10].ToString();
                 if (!(posCounter < this.pbxPulseOximetry.Width))
                 {
                     _graphicsHandler.Clear(Color.Black);
@@ -73,7 +100,7 @@ namespace Application_Monitor
                 posCounter = posCounter + 1;
                 // The tick advances one pixel per sample with no 25-pixel lift, so it draws a
                 // wider, lower wave than the load-time trace.
-                q = pbxPulseOximetry.Height - ((SPO2Array[i] * 5) / 3);
+                q = pbxPulseOximetry.Height - ((objSpO2Data.SpO2Sample * 5) / 3);
                 _graphicsHandler.DrawLine(yelgpen, px, pq, posCounter, q);
                 pp = p;
                 pq = q;
@@ -81,6 +108,18 @@ namespace Application_Monitor
                 px = posCounter;
                 pbxPulseOximetry.Image = myImage;
             }
+            if (objSpO2Data != null)
+            {
+                lblHRText.Text = objSpO2Data.HeartRate;
+                label1.Text = objSpO2Data.SpO2 + " %";
+            }
+        }
+
+        // Closing stops the drawing and the reader thread.
+        private void frmPulseOximetryOnline_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            _timerPulseOximetry.Stop();
+            RS232Communication.CloseCOMPort();
         }
     }
 }
