@@ -110,6 +110,7 @@ namespace Application_Monitor
             this.btnCancel.Size = new System.Drawing.Size(75, 23);
             this.btnCancel.TabIndex = 35;
             this.btnCancel.Text = "Cancel";
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             this.btnCancel.UseVisualStyleBackColor = true;
             // 
             // pbxPulseOximetry

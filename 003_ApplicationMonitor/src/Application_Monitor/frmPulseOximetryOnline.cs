@@ -115,6 +115,11 @@ namespace Application_Monitor
             }
         }
 
+        private void btnCancel_Click(object sender, System.EventArgs e)
+        {
+            this.Close();
+        }
+
         // Closing stops the drawing and the reader thread.
         private void frmPulseOximetryOnline_FormClosing(object sender, FormClosingEventArgs e)
         {
