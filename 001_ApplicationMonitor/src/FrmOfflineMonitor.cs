@@ -240,6 +240,8 @@ namespace Application_Monitor
             // The baseline is the vertical middle of each plot. Positive samples are drawn upward,
             // because Y grows downward on screen.
             Y1 = (float)(pbxLeadI.Height / 2);
+            // The first segment starts on the midline, not at the plot's top-left corner.
+            Y4 = Y6 = Y8 = Y1;
 
             for (int i = 0; i < (intSamplingRate * 6); i++)
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -56,6 +57,7 @@ namespace ApplicationMonitor.Tests
             LeadInfo sample = Private.Get<LeadInfo[]>(form, "objLeadData")[1499];
             Assert.Equal(1499, sample.LeadIData);
             Assert.Equal(10, sample.LeadIIIData);
+            Assert.Equal(Color.Black.ToArgb(), ((Bitmap)Private.Get<PictureBox>(form, "pbxLeadI").Image).GetPixel(0, 2).ToArgb());
         }
 
         [Fact]
