@@ -14,6 +14,7 @@ Usage: python3 stubs/device.py ecg|pulse FILE [frames per second] [link]
 """
 import fcntl
 import os
+import signal
 import struct
 import sys
 import termios
@@ -41,6 +42,7 @@ def main():
     rate = int(sys.argv[3]) if len(sys.argv) > 3 else (250 if kind == 'ecg' else 50)
     link = sys.argv[4] if len(sys.argv) > 4 else '/dev/ttyUSB0'
     frames = read_frames(kind, path)
+    signal.signal(signal.SIGTERM, lambda signum, frame: sys.exit(0))
     master, slave = os.openpty()
     tty.setraw(slave)
     if os.path.lexists(link):

@@ -121,6 +121,9 @@ namespace Application_Monitor
             bmpLeadI = new Bitmap(pbxLeadI.Width, pbxLeadI.Height);
             bmpLeadII = new Bitmap(pbxLeadII.Width, pbxLeadII.Height);
             bmpLeadIII = new Bitmap(pbxLeadIII.Width, pbxLeadIII.Height);
+            pbxLeadI.Image = bmpLeadI;
+            pbxLeadII.Image = bmpLeadII;
+            pbxLeadIII.Image = bmpLeadIII;
 
             objLeadIGraphics = Graphics.FromImage(bmpLeadI);
             objLeadIIGraphics = Graphics.FromImage(bmpLeadII);
@@ -169,9 +172,6 @@ namespace Application_Monitor
                 yoldIII = Y7;
             }
 
-            pbxLeadI.Image = bmpLeadI;
-            pbxLeadII.Image = bmpLeadII;
-            pbxLeadIII.Image = bmpLeadIII;
             pbxLeadI.Invalidate();
             pbxLeadII.Invalidate();
             pbxLeadIII.Invalidate();
