@@ -714,6 +714,7 @@ namespace Application_Monitor
             catch (Exception ex)
             {
                 string sMsg = ex.Message;
+                MessageBox.Show(sMsg, "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             finally
             {
@@ -935,6 +936,7 @@ namespace Application_Monitor
             catch (Exception ex)
             {
                 string sMsg = ex.Message;
+                MessageBox.Show(sMsg, "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             finally
             {
@@ -1022,7 +1024,14 @@ namespace Application_Monitor
 
                 // Dragging the thumb reloads on every move, rereading the whole file each time.
                 case ScrollEventType.ThumbTrack:
-                    GetECGData((e.NewValue) * intSamplingRate, (e.NewValue + 6) * intSamplingRate);
+                    if (e.NewValue == hScrollBar.Maximum - hScrollBar.LargeChange + 1)
+                    {
+                        GetECGData(Convert.ToInt32(lngLineCount) - (intSamplingRate * 6), Convert.ToInt32(lngLineCount));
+                    }
+                    else
+                    {
+                        GetECGData((e.NewValue) * intSamplingRate, (e.NewValue + 6) * intSamplingRate);
+                    }
                     break;
 
                 // The final thumb release loads nothing new. The window from the last ThumbTrack

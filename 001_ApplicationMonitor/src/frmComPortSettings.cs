@@ -78,6 +78,7 @@ namespace Application_Monitor
                 frmPulseOximetryOnline frmmdds = new frmPulseOximetryOnline();
                 frmmdds.RS232Communication = rs232;
                 frmmdds.ShowDialog();
+                frmmdds.Dispose();
                 // ShowDialog blocks until the monitoring screen closes, so this dialog stays
                 // hidden until then and only closes afterwards.
                 this.Close();
@@ -93,6 +94,7 @@ namespace Application_Monitor
                 obj.SBits = Convert.ToInt32(lblSBValue.Text);
                 obj.ParityValue = lblParityValue.Text;
                 obj.ShowDialog();
+                obj.Dispose();
             }
         }
         #endregion

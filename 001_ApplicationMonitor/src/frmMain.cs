@@ -73,6 +73,7 @@ namespace Application_Monitor
             {
                 frmOffline obj = new frmOffline();
                 obj.ShowDialog();
+                obj.Dispose();
             }
             else if((rdECG.Checked || rdPulse.Checked) && rdRS232.Checked)
             {
@@ -80,6 +81,7 @@ namespace Application_Monitor
                 intApplication = Convert.ToInt32((rdPulse.Checked ? rdPulse : rdECG).Tag);
                 frmComPortSettings obj = new frmComPortSettings();
                 obj.ShowDialog();
+                obj.Dispose();
             }
 
         }

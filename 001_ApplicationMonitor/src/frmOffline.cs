@@ -71,9 +71,10 @@ public partial class frmOffline : Form
                     return;
                 }
                 
-                // The extension runs from the last '.' to the end and is compared
-                // case-insensitively, so "C:\Rec\a.ECG" yields ".ECG" and is accepted.
-                string str = this.txtBrowse.Text.Substring(this.txtBrowse.Text.LastIndexOf('.'));
+                // The extension runs from the file name's last '.' to the end, empty if it has
+                // none, and is compared case-insensitively, so "C:\Rec\a.ECG" yields ".ECG" and
+                // is accepted.
+                string str = Path.GetExtension(this.txtBrowse.Text);
                 if (str.Trim().ToLower() == ".ecg".Trim().ToLower())
                 {
                     frmOfflineMonitor objMonitor = new frmOfflineMonitor();
@@ -82,6 +83,7 @@ public partial class frmOffline : Form
                     this.Close();
                     objMonitor.FilePath = this.txtBrowse.Text.Trim();
                     objMonitor.ShowDialog();
+                    objMonitor.Dispose();
                               
                 }
                 else

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Application_Monitor;
@@ -101,6 +102,44 @@ namespace ApplicationMonitor.Tests
             Private.Call(form, "hScrollBar_Scroll", null, new ScrollEventArgs(ScrollEventType.LargeIncrement, 3));
             Assert.Equal(Samples - 1500, data[0].LeadIData);
             Assert.Equal(Samples - 1, data[1499].LeadIData);
+
+            // Dragging the thumb back and then to the last position also ends at the file end.
+            Private.Call(form, "hScrollBar_Scroll", null, new ScrollEventArgs(ScrollEventType.ThumbTrack, 0));
+            Private.Call(form, "hScrollBar_Scroll", null, new ScrollEventArgs(ScrollEventType.ThumbTrack, 3));
+            Assert.Equal(Samples - 1500, data[0].LeadIData);
+            Assert.Equal(Samples - 1, data[1499].LeadIData);
+        }
+
+        [Fact]
+        public void OkWithAnExistingFileWithoutExtensionAsksForAnEcgFile()
+        {
+            string strNoExtension = Path.Combine(Path.GetTempPath(), "recording");
+            File.Copy(strFile, strNoExtension, true);
+            using (frmOffline offline = new frmOffline())
+            {
+                offline.Show();
+                Private.Get<TextBox>(offline, "txtBrowse").Text = strNoExtension;
+
+                string strShown = null;
+                Timer closer = new Timer { Interval = 100 };
+                closer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (open != offline && open != form)
+                        {
+                            strShown = open.GetType().Name;
+                            open.Close();
+                        }
+                    }
+                };
+                closer.Start();
+                Private.Get<Button>(offline, "btnOK").PerformClick();
+                closer.Stop();
+
+                Assert.Equal("MessageBoxForm", strShown);
+            }
+            File.Delete(strNoExtension);
         }
 
         [Fact]
