@@ -56,5 +56,18 @@ namespace ApplicationMonitor.Tests
             Assert.Equal(expectedStopBits, rs232.objSerialPort.StopBits);
             Assert.True(rs232.objSerialPort.DtrEnable);
         }
+
+        [Fact]
+        public void OpeningWithTheDefaultOrARejectedStopBitsValueLeavesThePortClosed()
+        {
+            RS_232_Communication rs232 = new RS_232_Communication();
+            rs232.OpenCOMPort();
+            Assert.False(rs232.IsComPortOpen());
+
+            // 0 is StopBits.None, which SerialPort does not take.
+            rs232 = new RS_232_Communication("COM1", 115200, "Even", 8, 0);
+            rs232.OpenCOMPort();
+            Assert.False(rs232.IsComPortOpen());
+        }
     }
 }

@@ -15,7 +15,7 @@ namespace Application_Monitor
 
         private int intbaudRate = 9600;
         private int intDataBits = 8;
-        private int intStopBits = 0;
+        private int intStopBits = 1;
         private string strParity = "";
         private string strComPort = "COM1";
 
@@ -171,17 +171,17 @@ namespace Application_Monitor
         //open the port function.
         public void OpenCOMPort()
         {
-            // A new SerialPort object is built on every call, so settings changed through the
-            // properties take effect on the next open.
-            ComSerialPort();              //set the value for open.
-            // Open failures are caught and dropped, so callers must check IsComPortOpen to know
-            // whether the port is open.
+            // A new SerialPort object is built on every call, after the previous one is closed,
+            // so settings changed through the properties take effect on the next open.
+            // Open failures, and settings the port rejects, are caught and dropped, so callers
+            // must check IsComPortOpen to know whether the port is open.
             try
             {
-                if (objSerialPort.IsOpen)
+                if (objSerialPort != null && objSerialPort.IsOpen)
                 {
                     objSerialPort.Close();
                 }
+                ComSerialPort();              //set the value for open.
                 objSerialPort.Open();
             }
             catch (Exception ex) 

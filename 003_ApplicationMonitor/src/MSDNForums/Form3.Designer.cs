@@ -17,6 +17,12 @@ namespace MSDNForums
             {
                 components.Dispose();
             }
+            if (disposing && (_pictureBoxHandler != null))
+            {
+                _graphicsHandler.Dispose();
+                _pictureBoxHandler.Image.Dispose();
+                _pictureBoxHandler.Dispose();
+            }
             base.Dispose(disposing);
         }
 
