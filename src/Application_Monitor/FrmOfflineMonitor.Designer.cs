@@ -43,7 +43,7 @@ namespace Application_Monitor
             this.lblV3Status = new System.Windows.Forms.Label();
             this.lblV1Status = new System.Windows.Forms.Label();
             this.gpLeadStatus = new System.Windows.Forms.GroupBox();
-            this.lbleadRLstatus = new System.Windows.Forms.Label();
+            this.lblLeadRLstatus = new System.Windows.Forms.Label();
             this.lblLeadLLStatus = new System.Windows.Forms.Label();
             this.lblLeadLAstatus = new System.Windows.Forms.Label();
             this.lblLeadRAstatus = new System.Windows.Forms.Label();
@@ -341,7 +341,7 @@ namespace Application_Monitor
             this.gpLeadStatus.Controls.Add(this.lblV2Status);
             this.gpLeadStatus.Controls.Add(this.lblV3Status);
             this.gpLeadStatus.Controls.Add(this.lblV1Status);
-            this.gpLeadStatus.Controls.Add(this.lbleadRLstatus);
+            this.gpLeadStatus.Controls.Add(this.lblLeadRLstatus);
             this.gpLeadStatus.Controls.Add(this.lblLeadLLStatus);
             this.gpLeadStatus.Controls.Add(this.lblLeadLAstatus);
             this.gpLeadStatus.Controls.Add(this.lblLeadRAstatus);
@@ -354,16 +354,16 @@ namespace Application_Monitor
             this.gpLeadStatus.Text = "Status Of Leads";
             this.gpLeadStatus.UseCompatibleTextRendering = true;
             // 
-            // lbleadRLstatus
+            // lblLeadRLstatus
             // 
-            this.lbleadRLstatus.AutoSize = true;
-            this.lbleadRLstatus.Enabled = false;
-            this.lbleadRLstatus.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lbleadRLstatus.Location = new System.Drawing.Point(169, 21);
-            this.lbleadRLstatus.Name = "lbleadRLstatus";
-            this.lbleadRLstatus.Size = new System.Drawing.Size(23, 13);
-            this.lbleadRLstatus.TabIndex = 3;
-            this.lbleadRLstatus.Text = "RL";
+            this.lblLeadRLstatus.AutoSize = true;
+            this.lblLeadRLstatus.Enabled = false;
+            this.lblLeadRLstatus.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeadRLstatus.Location = new System.Drawing.Point(169, 21);
+            this.lblLeadRLstatus.Name = "lblLeadRLstatus";
+            this.lblLeadRLstatus.Size = new System.Drawing.Size(23, 13);
+            this.lblLeadRLstatus.TabIndex = 3;
+            this.lblLeadRLstatus.Text = "RL";
             // 
             // lblLeadLLStatus
             // 
@@ -669,7 +669,7 @@ namespace Application_Monitor
         private System.Windows.Forms.Label lblV3Status;
         private System.Windows.Forms.Label lblV1Status;
         private System.Windows.Forms.GroupBox gpLeadStatus;
-        private System.Windows.Forms.Label lbleadRLstatus;
+        private System.Windows.Forms.Label lblLeadRLstatus;
         private System.Windows.Forms.Label lblLeadLLStatus;
         private System.Windows.Forms.Label lblLeadLAstatus;
         private System.Windows.Forms.Label lblLeadRAstatus;

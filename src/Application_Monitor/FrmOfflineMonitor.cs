@@ -632,11 +632,11 @@ namespace Application_Monitor
                                 {
                                     if (strLeadData[3].Trim() == "1")
                                     {
-                                        lbleadRLstatus.Enabled = false;
+                                        lblLeadRLstatus.Enabled = false;
                                     }
                                     else if (strLeadData[3].Trim() == "0")
                                     {
-                                        lbleadRLstatus.Enabled = true;
+                                        lblLeadRLstatus.Enabled = true;
                                     }
                                 }
                                 if (strLeadData[4] != null)
@@ -854,11 +854,11 @@ namespace Application_Monitor
                                 {
                                     if (strLeadData[3].Trim() == "1")
                                     {
-                                        lbleadRLstatus.Enabled = false;
+                                        lblLeadRLstatus.Enabled = false;
                                     }
                                     else if (strLeadData[3].Trim() == "0")
                                     {
-                                        lbleadRLstatus.Enabled = true;
+                                        lblLeadRLstatus.Enabled = true;
                                     }
                                 }
                                 if (strLeadData[4] != null)
@@ -955,7 +955,7 @@ namespace Application_Monitor
             lblLeadRAstatus.Enabled = blnStatus;
             lblLeadLAstatus.Enabled = blnStatus;
             lblLeadLLStatus.Enabled = blnStatus;
-            lbleadRLstatus.Enabled = blnStatus;
+            lblLeadRLstatus.Enabled = blnStatus;
 
             lblV1Status.Enabled = blnStatus;
             lblV2Status.Enabled = blnStatus;

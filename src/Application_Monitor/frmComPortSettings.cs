@@ -75,10 +75,10 @@ namespace Application_Monitor
                 rs232.SBits = Convert.ToInt32(lblSBValue.Text);
                 rs232.ParityValue = lblParityValue.Text;
                 this.Hide();
-                frmPulseOximetryOnline frmmdds = new frmPulseOximetryOnline();
-                frmmdds.RS232Communication = rs232;
-                frmmdds.ShowDialog();
-                frmmdds.Dispose();
+                frmPulseOximetryOnline objPulseOximetry = new frmPulseOximetryOnline();
+                objPulseOximetry.RS232Communication = rs232;
+                objPulseOximetry.ShowDialog();
+                objPulseOximetry.Dispose();
                 // ShowDialog blocks until the monitoring screen closes, so this dialog stays
                 // hidden until then and only closes afterwards.
                 this.Close();

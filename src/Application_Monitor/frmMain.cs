@@ -7,7 +7,7 @@ namespace Application_Monitor
     public partial class frmMain : Form
     {
         internal static int intApplication = 0;
-        internal static int intCommuincation = 0;
+        internal static int intCommunication = 0;
 
         string strApplication;
 

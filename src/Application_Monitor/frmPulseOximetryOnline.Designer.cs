@@ -29,7 +29,7 @@ namespace Application_Monitor
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblSPO2Text = new System.Windows.Forms.Label();
             this.lblSPO2 = new System.Windows.Forms.Label();
             this.lblHRText = new System.Windows.Forms.Label();
             this.lblHR = new System.Windows.Forms.Label();
@@ -47,14 +47,14 @@ namespace Application_Monitor
             ((System.ComponentModel.ISupportInitialize)(this.pbxPulseOximetry)).BeginInit();
             this.SuspendLayout();
             // 
-            // label1
+            // lblSPO2Text
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(214, 47);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(30, 13);
-            this.label1.TabIndex = 39;
-            this.label1.Text = "96 %";
+            this.lblSPO2Text.AutoSize = true;
+            this.lblSPO2Text.Location = new System.Drawing.Point(214, 47);
+            this.lblSPO2Text.Name = "lblSPO2Text";
+            this.lblSPO2Text.Size = new System.Drawing.Size(30, 13);
+            this.lblSPO2Text.TabIndex = 39;
+            this.lblSPO2Text.Text = "96 %";
             // 
             // lblSPO2
             // 
@@ -195,7 +195,7 @@ namespace Application_Monitor
             this.Controls.Add(this.lblScaleY);
             this.Controls.Add(this.lblScaleX);
             this.Controls.Add(this.lblScale);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lblSPO2Text);
             this.Controls.Add(this.lblSPO2);
             this.Controls.Add(this.lblHRText);
             this.Controls.Add(this.lblHR);
@@ -216,7 +216,7 @@ namespace Application_Monitor
 
         #endregion
 
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblSPO2Text;
         private System.Windows.Forms.Label lblSPO2;
         private System.Windows.Forms.Label lblHRText;
         private System.Windows.Forms.Label lblHR;

@@ -26,7 +26,7 @@ namespace Application_Monitor
             myImage = new Bitmap(this.pbxPulseOximetry.Width, this.pbxPulseOximetry.Height);
             pbxPulseOximetry.Image = myImage;
             _graphicsHandler = Graphics.FromImage(myImage);
-            DrawOximteryGraph();
+            DrawOximetryGraph();
 
             RS232Communication.OpenCOMPort();
             if (!RS232Communication.IsComPortOpen())
@@ -39,7 +39,7 @@ namespace Application_Monitor
             _timerPulseOximetry.Start();
         }
 
-        private void DrawOximteryGraph()
+        private void DrawOximetryGraph()
         {
             int SPO2Counter;
             SPO2Counter = 0;
@@ -111,7 +111,7 @@ namespace Application_Monitor
             if (objSpO2Data != null)
             {
                 lblHRText.Text = objSpO2Data.HeartRate;
-                label1.Text = objSpO2Data.SpO2 + " %";
+                lblSPO2Text.Text = objSpO2Data.SpO2 + " %";
             }
         }
 

@@ -109,7 +109,7 @@ namespace ApplicationMonitor.Tests
                 Private.Call(form, "_timerPulseOximetry_Tick", null, null);
 
                 Assert.Equal("80", Private.Get<Label>(form, "lblHRText").Text);
-                Assert.Equal("95 %", Private.Get<Label>(form, "label1").Text);
+                Assert.Equal("95 %", Private.Get<Label>(form, "lblSPO2Text").Text);
                 Assert.Equal(2, Private.Get<int>(form, "posCounter"));
                 // The second sample, 45, is drawn at x 2, 45 * 5 / 3 pixels above the bottom.
                 Assert.Equal(Color.YellowGreen.ToArgb(), image.GetPixel(2, box.Height - 75).ToArgb());
