@@ -350,10 +350,10 @@ namespace Application_Monitor
             intLV4LeftCursorPos = pbxL1Cursor1.Left;
             intLV4RightCursorPos = pbxL1Cursor2.Left;
 
-            int ddd = pbxL1Cursor2.Left - pbxL1Cursor1.Left;
+            int intCursorGap = pbxL1Cursor2.Left - pbxL1Cursor1.Left;
             // Pixel gap to seconds: pixels * 25.4 / DpiX gives millimetres, and dividing by 25
             // mm/s gives seconds. For example, 378 px at 96 DPI gives 378*25.4/2400 = 4.0005.
-            float fCur = (float)(ddd * 25.4) / (objGraphics.DpiX * 25);
+            float fCur = (float)(intCursorGap * 25.4) / (objGraphics.DpiX * 25);
             // Keeps the first three characters, so 4.0005 is shown as "4.0 sec".
             lblLead1Cursordata.Text = (fCur.ToString()).Substring(0, 3) + " sec";
         }
@@ -388,8 +388,8 @@ namespace Application_Monitor
             intLV6LeftCursorPos = pbxL3Cursor1.Left;
             intLV6RightCursorPos = pbxL3Cursor2.Left;
 
-            int ddd = pbxL3Cursor2.Left - pbxL3Cursor1.Left;
-            float fCur = (float)(ddd * 25.4) / (objGraphics.DpiX * 25);
+            int intCursorGap = pbxL3Cursor2.Left - pbxL3Cursor1.Left;
+            float fCur = (float)(intCursorGap * 25.4) / (objGraphics.DpiX * 25);
             lblLeadIIICursorData.Text = (fCur.ToString()).Substring(0, 3) + " sec";
         }
 
@@ -423,8 +423,8 @@ namespace Application_Monitor
             intLV5LeftCursorPos = pbxL2Cursor1.Left;
             intLV5RightCursorPos = pbxL2Cursor2.Left;
 
-            int ddd = pbxL2Cursor2.Left - pbxL2Cursor1.Left;
-            float fCur = (float)(ddd * 25.4) / (objGraphics.DpiX * 25);
+            int intCursorGap = pbxL2Cursor2.Left - pbxL2Cursor1.Left;
+            float fCur = (float)(intCursorGap * 25.4) / (objGraphics.DpiX * 25);
             lblLeadIICursordata.Text = (fCur.ToString()).Substring(0, 3) + " sec";
         }
 
@@ -1061,11 +1061,11 @@ namespace Application_Monitor
             if (blnL1C1MouseDown)
             {
                 blnL1C1MouseDown = false;
-                int ddd = pbxL1Cursor2.Left - pbxL1Cursor1.Left;
+                int intCursorGap = pbxL1Cursor2.Left - pbxL1Cursor1.Left;
                 SetLead1Cursors(pbxL1Cursor1, pbxL1Cursor2);            
 
-                float f = (float)(ddd * 25.4) / (objGraphics.DpiX * 25);
-                lblLead1Cursordata.Text = (f.ToString()).Substring(0, 3) + " sec";
+                float fCur = (float)(intCursorGap * 25.4) / (objGraphics.DpiX * 25);
+                lblLead1Cursordata.Text = (fCur.ToString()).Substring(0, 3) + " sec";
             }
         }
         private void pbxL1Cursor1_MouseLeave(object sender, EventArgs e)
@@ -1119,12 +1119,12 @@ namespace Application_Monitor
             if (blnL1C2MouseDown)
             {
                 blnL1C2MouseDown = false;
-                int ddd = pbxL1Cursor2.Left - pbxL1Cursor1.Left;
+                int intCursorGap = pbxL1Cursor2.Left - pbxL1Cursor1.Left;
 
                 SetLead1Cursors(pbxL1Cursor1, pbxL1Cursor2);
             
-                float f = (float)(ddd * 25.4) / (objGraphics.DpiX * 25);
-                lblLead1Cursordata.Text = (f.ToString()).Substring(0, 3) + " sec";
+                float fCur = (float)(intCursorGap * 25.4) / (objGraphics.DpiX * 25);
+                lblLead1Cursordata.Text = (fCur.ToString()).Substring(0, 3) + " sec";
             }
         }
 
@@ -1142,12 +1142,12 @@ namespace Application_Monitor
             if (blnL2C1MouseDown)
             {
                 blnL2C1MouseDown = false;
-                int ddd = pbxL2Cursor2.Left - pbxL2Cursor1.Left;
+                int intCursorGap = pbxL2Cursor2.Left - pbxL2Cursor1.Left;
 
                 SetLead2Cursors(pbxL2Cursor1, pbxL2Cursor2);
             
-                float f = (float)(ddd * 25.4) / (objGraphics.DpiX * 25);
-                lblLeadIICursordata.Text = (f.ToString()).Substring(0, 3) + " sec";
+                float fCur = (float)(intCursorGap * 25.4) / (objGraphics.DpiX * 25);
+                lblLeadIICursordata.Text = (fCur.ToString()).Substring(0, 3) + " sec";
             }
         }
         private void pbxL2Cursor1_MouseLeave(object sender, EventArgs e)
@@ -1198,12 +1198,12 @@ namespace Application_Monitor
             if (blnL2C2MouseDown)
             {
                 blnL2C2MouseDown = false;
-                int ddd = pbxL2Cursor2.Left - pbxL2Cursor1.Left;
+                int intCursorGap = pbxL2Cursor2.Left - pbxL2Cursor1.Left;
 
                 SetLead2Cursors(pbxL2Cursor1, pbxL2Cursor2);
             
-                float f = (float)(ddd * 25.4) / (objGraphics.DpiX * 25);
-                lblLeadIICursordata.Text = (f.ToString()).Substring(0, 3) + " sec";
+                float fCur = (float)(intCursorGap * 25.4) / (objGraphics.DpiX * 25);
+                lblLeadIICursordata.Text = (fCur.ToString()).Substring(0, 3) + " sec";
             }
         }
 
@@ -1238,12 +1238,12 @@ namespace Application_Monitor
             if (blnL3C2MouseDown)
             {
                 blnL3C2MouseDown = false;
-                int ddd = pbxL3Cursor2.Left - pbxL3Cursor1.Left;
+                int intCursorGap = pbxL3Cursor2.Left - pbxL3Cursor1.Left;
 
                 SetLead3Cursors(pbxL3Cursor1, pbxL3Cursor2);
             
-                float f = (float)(ddd * 25.4) / (objGraphics.DpiX * 25);
-                lblLeadIIICursorData.Text = (f.ToString()).Substring(0, 3) + " sec";
+                float fCur = (float)(intCursorGap * 25.4) / (objGraphics.DpiX * 25);
+                lblLeadIIICursorData.Text = (fCur.ToString()).Substring(0, 3) + " sec";
             }
         }
 
@@ -1261,12 +1261,12 @@ namespace Application_Monitor
             if (blnL3C1MouseDown)
             {
                 blnL3C1MouseDown = false;
-                int ddd = pbxL3Cursor2.Left - pbxL3Cursor1.Left;
+                int intCursorGap = pbxL3Cursor2.Left - pbxL3Cursor1.Left;
 
                 SetLead3Cursors(pbxL3Cursor1, pbxL3Cursor2);
             
-                float f = (float)(ddd * 25.4) / (objGraphics.DpiX * 25);
-                lblLeadIIICursorData.Text = (f.ToString()).Substring(0, 3) + " sec";
+                float fCur = (float)(intCursorGap * 25.4) / (objGraphics.DpiX * 25);
+                lblLeadIIICursorData.Text = (fCur.ToString()).Substring(0, 3) + " sec";
             }
         }
         private void pbxL3Cursor1_MouseLeave(object sender, EventArgs e)
@@ -1398,12 +1398,12 @@ namespace Application_Monitor
         // So that on change of page these points will be displayed there only.
         private void SetLeadControlsOnNextOrPrev()
         {
-            int ddd = 0;
-            float f = 0.0F;
-            int mmm = 0;
-            float m = 0.0F;
-            int nnn = 0;
-            float n = 0.0F;
+            int intL1CursorGap = 0;
+            float fL1Cur = 0.0F;
+            int intL2CursorGap = 0;
+            float fL2Cur = 0.0F;
+            int intL3CursorGap = 0;
+            float fL3Cur = 0.0F;
             switch (intPage)
             {
                 case 1:
@@ -1417,17 +1417,17 @@ namespace Application_Monitor
                     pbxL3Cursor1.Left = intLIIILeftCursorPos;
                     pbxL3Cursor2.Left = intLIIIRightCursorPos;
 
-                    ddd = pbxL1Cursor2.Left - pbxL1Cursor1.Left;
-                    f = (float)(ddd * 25.4) / (objGraphics.DpiX * 25);
-                    lblLead1Cursordata.Text = (f.ToString()).Substring(0, 3) + " sec";
+                    intL1CursorGap = pbxL1Cursor2.Left - pbxL1Cursor1.Left;
+                    fL1Cur = (float)(intL1CursorGap * 25.4) / (objGraphics.DpiX * 25);
+                    lblLead1Cursordata.Text = (fL1Cur.ToString()).Substring(0, 3) + " sec";
 
-                    mmm = pbxL2Cursor2.Left - pbxL2Cursor1.Left;
-                    m = (float)(mmm * 25.4) / (objGraphics.DpiX * 25);
-                    lblLeadIICursordata.Text = (m.ToString()).Substring(0, 3) + " sec";
+                    intL2CursorGap = pbxL2Cursor2.Left - pbxL2Cursor1.Left;
+                    fL2Cur = (float)(intL2CursorGap * 25.4) / (objGraphics.DpiX * 25);
+                    lblLeadIICursordata.Text = (fL2Cur.ToString()).Substring(0, 3) + " sec";
 
-                    nnn = pbxL3Cursor2.Left - pbxL3Cursor1.Left;
-                    n = (float)(nnn * 25.4) / (objGraphics.DpiX * 25);
-                    lblLeadIIICursorData.Text = (n.ToString()).Substring(0, 3) + " sec";
+                    intL3CursorGap = pbxL3Cursor2.Left - pbxL3Cursor1.Left;
+                    fL3Cur = (float)(intL3CursorGap * 25.4) / (objGraphics.DpiX * 25);
+                    lblLeadIIICursorData.Text = (fL3Cur.ToString()).Substring(0, 3) + " sec";
                     break;
 
                 case 2:
@@ -1441,17 +1441,17 @@ namespace Application_Monitor
                     pbxL3Cursor1.Left = intLaVFLeftCursorPos;
                     pbxL3Cursor2.Left = intLaVFRightCursorPos;
 
-                    ddd = pbxL1Cursor2.Left - pbxL1Cursor1.Left;
-                    f = (float)(ddd * 25.4) / (objGraphics.DpiX * 25);
-                    lblLead1Cursordata.Text = (f.ToString()).Substring(0, 3) + " sec";
+                    intL1CursorGap = pbxL1Cursor2.Left - pbxL1Cursor1.Left;
+                    fL1Cur = (float)(intL1CursorGap * 25.4) / (objGraphics.DpiX * 25);
+                    lblLead1Cursordata.Text = (fL1Cur.ToString()).Substring(0, 3) + " sec";
 
-                    mmm = pbxL2Cursor2.Left - pbxL2Cursor1.Left;
-                    m = (float)(mmm * 25.4) / (objGraphics.DpiX * 25);
-                    lblLeadIICursordata.Text = (m.ToString()).Substring(0, 3) + " sec";
+                    intL2CursorGap = pbxL2Cursor2.Left - pbxL2Cursor1.Left;
+                    fL2Cur = (float)(intL2CursorGap * 25.4) / (objGraphics.DpiX * 25);
+                    lblLeadIICursordata.Text = (fL2Cur.ToString()).Substring(0, 3) + " sec";
 
-                    nnn = pbxL3Cursor2.Left - pbxL3Cursor1.Left;
-                    n = (float)(nnn * 25.4) / (objGraphics.DpiX * 25);
-                    lblLeadIIICursorData.Text = (n.ToString()).Substring(0, 3) + " sec";
+                    intL3CursorGap = pbxL3Cursor2.Left - pbxL3Cursor1.Left;
+                    fL3Cur = (float)(intL3CursorGap * 25.4) / (objGraphics.DpiX * 25);
+                    lblLeadIIICursorData.Text = (fL3Cur.ToString()).Substring(0, 3) + " sec";
                     break;
 
                 case 3:
@@ -1465,17 +1465,17 @@ namespace Application_Monitor
                     pbxL3Cursor1.Left = intLV3LeftCursorPos;
                     pbxL3Cursor2.Left = intLV3RightCursorPos;
 
-                    ddd = pbxL1Cursor2.Left - pbxL1Cursor1.Left;
-                    f = (float)(ddd * 25.4) / (objGraphics.DpiX * 25);
-                    lblLead1Cursordata.Text = (f.ToString()).Substring(0, 3) + " sec";
+                    intL1CursorGap = pbxL1Cursor2.Left - pbxL1Cursor1.Left;
+                    fL1Cur = (float)(intL1CursorGap * 25.4) / (objGraphics.DpiX * 25);
+                    lblLead1Cursordata.Text = (fL1Cur.ToString()).Substring(0, 3) + " sec";
 
-                    mmm = pbxL2Cursor2.Left - pbxL2Cursor1.Left;
-                    m = (float)(mmm * 25.4) / (objGraphics.DpiX * 25);
-                    lblLeadIICursordata.Text = (m.ToString()).Substring(0, 3) + " sec";
+                    intL2CursorGap = pbxL2Cursor2.Left - pbxL2Cursor1.Left;
+                    fL2Cur = (float)(intL2CursorGap * 25.4) / (objGraphics.DpiX * 25);
+                    lblLeadIICursordata.Text = (fL2Cur.ToString()).Substring(0, 3) + " sec";
 
-                    nnn = pbxL3Cursor2.Left - pbxL3Cursor1.Left;
-                    n = (float)(nnn * 25.4) / (objGraphics.DpiX * 25);
-                    lblLeadIIICursorData.Text = (n.ToString()).Substring(0, 3) + " sec";
+                    intL3CursorGap = pbxL3Cursor2.Left - pbxL3Cursor1.Left;
+                    fL3Cur = (float)(intL3CursorGap * 25.4) / (objGraphics.DpiX * 25);
+                    lblLeadIIICursorData.Text = (fL3Cur.ToString()).Substring(0, 3) + " sec";
                     break;
                 case 4:
                     lblLeadI.Text = "Lead V4";
@@ -1488,17 +1488,17 @@ namespace Application_Monitor
                     pbxL3Cursor1.Left = intLV6LeftCursorPos;
                     pbxL3Cursor2.Left = intLV6RightCursorPos;
 
-                    ddd = pbxL1Cursor2.Left - pbxL1Cursor1.Left;
-                    f = (float)(ddd * 25.4) / (objGraphics.DpiX * 25);
-                    lblLead1Cursordata.Text = (f.ToString()).Substring(0, 3) + " sec";
+                    intL1CursorGap = pbxL1Cursor2.Left - pbxL1Cursor1.Left;
+                    fL1Cur = (float)(intL1CursorGap * 25.4) / (objGraphics.DpiX * 25);
+                    lblLead1Cursordata.Text = (fL1Cur.ToString()).Substring(0, 3) + " sec";
 
-                    mmm = pbxL2Cursor2.Left - pbxL2Cursor1.Left;
-                    m = (float)(mmm * 25.4) / (objGraphics.DpiX * 25);
-                    lblLeadIICursordata.Text = (m.ToString()).Substring(0, 3) + " sec";
+                    intL2CursorGap = pbxL2Cursor2.Left - pbxL2Cursor1.Left;
+                    fL2Cur = (float)(intL2CursorGap * 25.4) / (objGraphics.DpiX * 25);
+                    lblLeadIICursordata.Text = (fL2Cur.ToString()).Substring(0, 3) + " sec";
 
-                    nnn = pbxL3Cursor2.Left - pbxL3Cursor1.Left;
-                    n = (float)(nnn * 25.4) / (objGraphics.DpiX * 25);
-                    lblLeadIIICursorData.Text = (n.ToString()).Substring(0, 3) + " sec";
+                    intL3CursorGap = pbxL3Cursor2.Left - pbxL3Cursor1.Left;
+                    fL3Cur = (float)(intL3CursorGap * 25.4) / (objGraphics.DpiX * 25);
+                    lblLeadIIICursorData.Text = (fL3Cur.ToString()).Substring(0, 3) + " sec";
                     break;
             }
         }
