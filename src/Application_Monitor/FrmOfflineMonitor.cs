@@ -216,22 +216,19 @@ namespace Application_Monitor
             objLeadIIGraphics.Clear(Color.Black);
             objLeadIIIGraphics.Clear(Color.Black);
 
-            int intStartX = 0;
-            int intStartY = 0;
+            float fMidY = 0;
+            float fX = 0;
+            float fYI = 0;
+            float yoldI = 0;
+            float fYII = 0;
+            float yoldII = 0;
+            float fYIII = 0;
+            float yoldIII = 0;
 
-            float Y1 = (float)0;
-            float Y2 = (float)0;
-            float Y3 = (float)0;
-            float Y4 = (float)0;
-            float Y5 = (float)0;
-            float Y6 = (float)0;
-            float Y7 = (float)0;
-            float Y8 = (float)0;
-
-            float xold = (float)0;
-            float yoldI = (float)0;
-            float yoldII = (float)0;
-            float yoldIII = (float)0;
+            float xold = 0;
+            float xoldI = 0;
+            float xoldII = 0;
+            float xoldIII = 0;
 
             // Pixels per amplitude unit at the current scale. For example, 10 mm/mV at 96 DPI
             // gives 10*96/25.4 = 37.8, truncated to 37.
@@ -239,9 +236,9 @@ namespace Application_Monitor
 
             // The baseline is the vertical middle of each plot. Positive samples are drawn upward,
             // because Y grows downward on screen.
-            Y1 = (float)(pbxLeadI.Height / 2);
+            fMidY = pbxLeadI.Height / 2;
             // The first segment starts on the midline, not at the plot's top-left corner.
-            Y4 = Y6 = Y8 = Y1;
+            yoldI = yoldII = yoldIII = fMidY;
 
             for (int i = 0; i < (intSamplingRate * 6); i++)
             {
@@ -252,60 +249,60 @@ namespace Application_Monitor
                     // X position at 25 mm/s. Each sample advances 25*DpiX/25.4/SamplingRate
                     // pixels. For example, at 96 DPI and 250 samples/s that is 94.5/250 = 0.378
                     // px, so six seconds span about 567 px, which matches the 150 mm plot width.
-                    Y2 = (float)(xold + ((i + 1) * (float)(((25 * objGraphics.DpiX) / 25.4) / intSamplingRate)));
-                    float Z1 = 0;
-                    float Z2 = 0;
-                    float Z3 = 0;
+                    fX = xold + ((i + 1) * (float)(((25 * objGraphics.DpiX) / 25.4) / intSamplingRate));
+                    float fSampleI = 0;
+                    float fSampleII = 0;
+                    float fSampleIII = 0;
 
                     // The same three plots show whichever lead group intPage selects. A page
                     // outside 1 to 4 draws zeros.
                     switch (intPage)
                     {
                         case 1:
-                            Z1 = objLeadData[i].LeadIData;
-                            Z2 = objLeadData[i].LeadIIData;
-                            Z3 = objLeadData[i].LeadIIIData;
+                            fSampleI = objLeadData[i].LeadIData;
+                            fSampleII = objLeadData[i].LeadIIData;
+                            fSampleIII = objLeadData[i].LeadIIIData;
                             break;
 
                         case 2:
-                            Z1 = objLeadData[i].LeadaVRData;
-                            Z2 = objLeadData[i].LeadaVLData;
-                            Z3 = objLeadData[i].LeadaVFData;
+                            fSampleI = objLeadData[i].LeadaVRData;
+                            fSampleII = objLeadData[i].LeadaVLData;
+                            fSampleIII = objLeadData[i].LeadaVFData;
                             break;
 
                         case 3:
-                            Z1 = objLeadData[i].LeadV1Data;
-                            Z2 = objLeadData[i].LeadV2Data;
-                            Z3 = objLeadData[i].LeadV3Data;
+                            fSampleI = objLeadData[i].LeadV1Data;
+                            fSampleII = objLeadData[i].LeadV2Data;
+                            fSampleIII = objLeadData[i].LeadV3Data;
                             break;
 
                         case 4:
-                            Z1 = objLeadData[i].LeadV4Data;
-                            Z2 = objLeadData[i].LeadV5Data;
-                            Z3 = objLeadData[i].LeadV6Data;
+                            fSampleI = objLeadData[i].LeadV4Data;
+                            fSampleII = objLeadData[i].LeadV5Data;
+                            fSampleIII = objLeadData[i].LeadV6Data;
                             break;
                     }
 
                     // Sample to screen Y: midline minus (raw / YConfigure) * pixels per unit.
-                    Y3 = Y1 - (Z1 / intYConfigure) * intScalePixel;
-                    Y5 = Y1 - (Z2 / intYConfigure) * intScalePixel;
-                    Y7 = Y1 - (Z3 / intYConfigure) * intScalePixel;
+                    fYI = fMidY - (fSampleI / intYConfigure) * intScalePixel;
+                    fYII = fMidY - (fSampleII / intYConfigure) * intScalePixel;
+                    fYIII = fMidY - (fSampleIII / intYConfigure) * intScalePixel;
 
-                    // Each segment joins the previous point (yoldX, Y4/Y6/Y8) to the current one,
+                    // Each segment joins the previous point (xoldX, yoldX) to the current one,
                     // so the previous values must be updated after drawing.
-                    objLeadIGraphics.DrawLine(yelgpen, yoldI, Y4, (float)Y2, (float)Y3);
-                    objLeadIIGraphics.DrawLine(yelgpen, yoldII, Y6, (float)Y2, (float)Y5);
-                    objLeadIIIGraphics.DrawLine(yelgpen, yoldIII, Y8, (float)Y2, (float)Y7);
+                    objLeadIGraphics.DrawLine(yelgpen, xoldI, yoldI, fX, fYI);
+                    objLeadIIGraphics.DrawLine(yelgpen, xoldII, yoldII, fX, fYII);
+                    objLeadIIIGraphics.DrawLine(yelgpen, xoldIII, yoldIII, fX, fYIII);
 
 
-                    yoldI = Y2;
-                    Y4 = Y3;
+                    xoldI = fX;
+                    yoldI = fYI;
 
-                    yoldII = Y2;
-                    Y6 = Y5;
+                    xoldII = fX;
+                    yoldII = fYII;
 
-                    yoldIII = Y2;
-                    Y8 = Y7;
+                    xoldIII = fX;
+                    yoldIII = fYIII;
                 }
             }
 

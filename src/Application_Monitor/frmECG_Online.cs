@@ -38,10 +38,10 @@ namespace Application_Monitor
         Graphics objGraphics = null;
         Pen yelgpen = new Pen(Color.YellowGreen);
 
-        float xold = (float)0;
-        float yoldI = (float)0;
-        float yoldII = (float)0;
-        float yoldIII = (float)0;
+        float xold = 0;
+        float yoldI = 0;
+        float yoldII = 0;
+        float yoldIII = 0;
         #endregion
 
         #region Properties
@@ -130,7 +130,7 @@ namespace Application_Monitor
             objLeadIIIGraphics = Graphics.FromImage(bmpLeadIII);
 
             xold = 0;
-            yoldI = yoldII = yoldIII = (float)(pbxLeadI.Height / 2);
+            yoldI = yoldII = yoldIII = pbxLeadI.Height / 2;
             ClearGraph();
         }
 
@@ -147,7 +147,7 @@ namespace Application_Monitor
         {
             float fStep = (float)(((25 * objGraphics.DpiX) / 25.4) / intSamplingRate);
             int intScalePixel = (int)((10 * objGraphics.DpiY) / 25.4);
-            float Y1 = (float)(pbxLeadI.Height / 2);
+            float fMidY = pbxLeadI.Height / 2;
 
             foreach (LeadInfo objLeadInfo in lstLeadData)
             {
@@ -157,19 +157,19 @@ namespace Application_Monitor
                     ClearGraph();
                     xold = 0;
                 }
-                float Y2 = xold + fStep;
-                float Y3 = Y1 - ((float)objLeadInfo.LeadIData / intYConfigure) * intScalePixel;
-                float Y5 = Y1 - ((float)objLeadInfo.LeadIIData / intYConfigure) * intScalePixel;
-                float Y7 = Y1 - ((float)objLeadInfo.LeadIIIData / intYConfigure) * intScalePixel;
+                float fX = xold + fStep;
+                float fYI = fMidY - ((float)objLeadInfo.LeadIData / intYConfigure) * intScalePixel;
+                float fYII = fMidY - ((float)objLeadInfo.LeadIIData / intYConfigure) * intScalePixel;
+                float fYIII = fMidY - ((float)objLeadInfo.LeadIIIData / intYConfigure) * intScalePixel;
 
-                objLeadIGraphics.DrawLine(yelgpen, xold, yoldI, Y2, Y3);
-                objLeadIIGraphics.DrawLine(yelgpen, xold, yoldII, Y2, Y5);
-                objLeadIIIGraphics.DrawLine(yelgpen, xold, yoldIII, Y2, Y7);
+                objLeadIGraphics.DrawLine(yelgpen, xold, yoldI, fX, fYI);
+                objLeadIIGraphics.DrawLine(yelgpen, xold, yoldII, fX, fYII);
+                objLeadIIIGraphics.DrawLine(yelgpen, xold, yoldIII, fX, fYIII);
 
-                xold = Y2;
-                yoldI = Y3;
-                yoldII = Y5;
-                yoldIII = Y7;
+                xold = fX;
+                yoldI = fYI;
+                yoldII = fYII;
+                yoldIII = fYIII;
             }
 
             pbxLeadI.Invalidate();
