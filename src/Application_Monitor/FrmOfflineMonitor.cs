@@ -1545,7 +1545,7 @@ namespace Application_Monitor
         // File --> Open Event
         private void mnuOpen_Click(object sender, EventArgs e)
         {
-            openFileDialog.DefaultExt = ".ecg";
+            openFileDialog.DefaultExt = Constants.ECG_FILE_EXTENSION;
             openFileDialog.AddExtension = true;
             openFileDialog.Filter = "ECG Files (*.ecg)|*.ecg|All files (*.*)|*.*";
             openFileDialog.Multiselect = false;
@@ -1579,7 +1579,7 @@ namespace Application_Monitor
                     {
                         string strExt = Path.GetExtension(strFile);
                         // Only .ecg files are opened, compared without regard to case.
-                        if (strExt.Trim().ToLower() == ".ecg".Trim().ToLower())
+                        if (strExt.Trim().ToLower() == Constants.ECG_FILE_EXTENSION.Trim().ToLower())
                         {
                             // Each file opens in a new form instance. FilePath is set before Show,
                             // because that instance's Load handler reads the file.

@@ -33,29 +33,29 @@ namespace Application_Monitor
 
             switch (application)
             {
-                case 0:
+                case (int)Constants.Application_Type.Digital_Stethoscope:
                     rdStethoscope.Checked = true;
                     break;
-                case 1:
+                case (int)Constants.Application_Type.Pulse_Oximetry:
                     rdPulse.Checked = true;
                     break;
-                case 2:
+                case (int)Constants.Application_Type.ECG:
                     rdECG.Checked = true;
                     break;
             }
 
             switch (communication)
             {
-                case 0:
+                case (int)Constants.Communication_Type.Bluetooth:
                     rdBluetooth.Checked = true;
                     break;
-                case 1:
+                case (int)Constants.Communication_Type.Zigbee:
                     rdZigbee.Checked = true;
                     break;
-                case 2:
+                case (int)Constants.Communication_Type.RS_232:
                     rdRS232.Checked = true;
                     break;
-                case 3:
+                case (int)Constants.Communication_Type.OFFline:
                     rdOffline.Checked = true;
                     break;
             }

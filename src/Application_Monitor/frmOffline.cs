@@ -21,7 +21,7 @@ public partial class frmOffline : Form
 
         private void btnBrowse_Click(object sender, EventArgs e)
         {
-            this.openFlDialog.DefaultExt = ".ecg";
+            this.openFlDialog.DefaultExt = Constants.ECG_FILE_EXTENSION;
             this.openFlDialog.AddExtension = true;
             this.openFlDialog.Filter = @"ECG Files (*.ecg)|*.ecg|All files (*.*)|*.*";
             this.openFlDialog.Multiselect = false;
@@ -75,7 +75,7 @@ public partial class frmOffline : Form
                 // none, and is compared case-insensitively, so "C:\Rec\a.ECG" yields ".ECG" and
                 // is accepted.
                 string str = Path.GetExtension(this.txtBrowse.Text);
-                if (str.Trim().ToLower() == ".ecg".Trim().ToLower())
+                if (str.Trim().ToLower() == Constants.ECG_FILE_EXTENSION.Trim().ToLower())
                 {
                     frmOfflineMonitor objMonitor = new frmOfflineMonitor();
                     // This dialog closes first. FilePath must be set before ShowDialog, which
