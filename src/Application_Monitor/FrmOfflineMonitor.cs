@@ -161,8 +161,7 @@ namespace Application_Monitor
             // Every slot is pre-filled so the loaders can write fields without null checks.
             for (int i = 0; i < intSamplingRate * 6; i++)
             {
-                LeadInfo objLeadInfo = new LeadInfo();
-                objLeadData[i] = objLeadInfo;
+                objLeadData[i] = new LeadInfo();
             }
         }
         #endregion
@@ -506,7 +505,6 @@ namespace Application_Monitor
         private void GetECGData()
         {
             StreamReader sr = null;
-            int intLine = 0;
             int intCnt = 0;
             try
             {
@@ -569,8 +567,7 @@ namespace Application_Monitor
                         {
                             if (strData[1] != null)
                             {
-                                string strHR = strData[1];
-                                lblHRText.Text = strHR;
+                                lblHRText.Text = strData[1];
                             }
                         }
                     }
@@ -796,8 +793,7 @@ namespace Application_Monitor
                         {
                             if (strData[1] != null)
                             {
-                                string strHR = strData[1];
-                                lblHRText.Text = strHR;
+                                lblHRText.Text = strData[1];
                             }
                         }
                     }
@@ -1567,8 +1563,7 @@ namespace Application_Monitor
             openFileDialog.FileName = string.Empty;
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                string strFile = string.Empty;
-                strFile = openFileDialog.FileName;
+                string strFile = openFileDialog.FileName;
                 if(strFile != string.Empty)
                 {
                     if (!File.Exists(strFile))

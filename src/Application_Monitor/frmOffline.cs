@@ -74,8 +74,8 @@ public partial class frmOffline : Form
                 // The extension runs from the file name's last '.' to the end, empty if it has
                 // none, and is compared case-insensitively, so "C:\Rec\a.ECG" yields ".ECG" and
                 // is accepted.
-                string str = Path.GetExtension(this.txtBrowse.Text);
-                if (str.Trim().ToLower() == Constants.ECG_FILE_EXTENSION.Trim().ToLower())
+                string strExt = Path.GetExtension(this.txtBrowse.Text);
+                if (strExt.Trim().ToLower() == Constants.ECG_FILE_EXTENSION.Trim().ToLower())
                 {
                     frmOfflineMonitor objMonitor = new frmOfflineMonitor();
                     // This dialog closes first. FilePath must be set before ShowDialog, which

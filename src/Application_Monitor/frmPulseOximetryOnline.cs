@@ -41,8 +41,7 @@ namespace Application_Monitor
 
         private void DrawOximetryGraph()
         {
-            int SPO2Counter;
-            SPO2Counter = 0;
+            int SPO2Counter = 0;
             for (int i = 0; i < this.pbxPulseOximetry.Width; i++)
             {
                 // Once the trace reaches the right edge, the image is cleared and drawing restarts
